@@ -7,7 +7,7 @@ public partial class ffmpegAA : Form
 {
     public ffmpegAA()
     {
-        Load += Form1_Load;
+        Load += ffmpegAA_Load;
         InitializeComponent();
     }
 
@@ -85,7 +85,7 @@ public partial class ffmpegAA : Form
         TextBox3.Text = SaveFileDialog1.FileName;
     }
 
-    private void Form1_Load(object sender, EventArgs e)
+    private void ffmpegAA_Load(object sender, EventArgs e)
     {
     }
 
